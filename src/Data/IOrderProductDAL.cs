@@ -1,0 +1,9 @@
+using CALVARA.Entity;
+using CALVARA.DataHelper.LinqHelper.Infrastructure;
+
+namespace CALVARA.DataAccessLayer.Data
+{
+    public interface IOrderProductDAL : IRepositoryBase<OrderProduct>
+    {
+    }
+}
