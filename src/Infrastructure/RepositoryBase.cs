@@ -24,7 +24,7 @@ namespace CALVARA.DataHelper.LinqHelper.Infrastructure
 
         public T GetById(object[] o)
         {
-            var keys = typeof(T).GetProperties().Where(p => p.IsDefined(typeof(KeyAttribute), false));
+            var keys = typeof(T).GetProperties().Where(p => p.IsDefined(typeof(KeyAttribute), false)).ToList();
             return dbset.AsEnumerable().FirstOrDefault(e => keys.Select(k => k.GetValue(e)).SequenceEqual(o));
         }
 
